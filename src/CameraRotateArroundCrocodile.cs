@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class CameraRotateArroundCrocodile : MonoBehaviour {
+    public Transform target;
+    private Vector3 point;
+    private float speedMod = 2.5f;
+	// Use this for initialization
+	void Start ()
+    {
+        // The target position is read once, so later target movement is not followed.
+        point = target.transform.position;
+
+        transform.LookAt(point);
+	}
+	void Update ()
+    {
+        // 20 × 2.5 gives 50 degrees per second, one full turn in 7.2 seconds.
+        transform.RotateAround(point, new Vector3(0.0f, 1.0f, 0.0f), 20.0f * Time.deltaTime * speedMod);
+    }
+}
