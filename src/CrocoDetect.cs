@@ -17,8 +17,7 @@ public class CrocoDetect : MonoBehaviour {
 	}
     void OnTriggerEnter(Collider mycollider)
     {
-        // The tag tested is this object's own, so any entering collider sets the flag.
-        if (this.gameObject.tag=="water")
+        if (this.gameObject.tag=="water" && mycollider.gameObject.tag=="Player")
         {
             Enterwater=true;
             Debug.Log("enter water");
@@ -26,7 +25,7 @@ public class CrocoDetect : MonoBehaviour {
     }
     void OnTriggerExit(Collider mycollider)
     {
-        if (this.gameObject.tag=="water")
+        if (this.gameObject.tag=="water" && mycollider.gameObject.tag=="Player")
         {
             Enterwater=false;
         }

@@ -34,9 +34,9 @@ public class Crocodile : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        // Each caught flag stays true until its coroutine clears it 3 seconds later, so this block
-        // runs on every frame until then.
-        if (HumanAI.CaughtEnemy)
+        // Each caught flag stays true until its coroutine clears it 3 seconds later; the ragdoll
+        // shown marks a catch already begun, so each catch starts its coroutines once.
+        if (HumanAI.CaughtEnemy && !HumanRagdoll.activeSelf)
         {
             // Both axes are locked for the attack; waitforJoyStickenable turns them back on after
             // 6.5 seconds.
@@ -47,7 +47,7 @@ public class Crocodile : MonoBehaviour {
             StartCoroutine(waitforJoyStickenable());
             HumanRagdoll.SetActive(true);
         }
-        if (BoatmanAI.CaughtBoatWomenRed)
+        if (BoatmanAI.CaughtBoatWomenRed && !BoatWomenRagdoll.activeSelf)
         {
             JoyStick.GetComponent<ETCJoystick>().axisY.enable = false;
             JoyStick.GetComponent<ETCJoystick>().axisX.enable = false;
@@ -56,7 +56,7 @@ public class Crocodile : MonoBehaviour {
             StartCoroutine(waitforJoyStickenable());
             BoatWomenRagdoll.SetActive(true);
         }
-        if (BoatwomenPinkClothes.CaughtBoatWomenPink)
+        if (BoatwomenPinkClothes.CaughtBoatWomenPink && !BoatWomenRagdollPinkClothes.activeSelf)
         {
             JoyStick.GetComponent<ETCJoystick>().axisY.enable = false;
             JoyStick.GetComponent<ETCJoystick>().axisX.enable = false;
@@ -65,7 +65,7 @@ public class Crocodile : MonoBehaviour {
             StartCoroutine(waitforJoyStickenable());
             BoatWomenRagdollPinkClothes.SetActive(true);
         }
-        if (BoatWomenBlackClothes.CaughtBoatWomenBlack)
+        if (BoatWomenBlackClothes.CaughtBoatWomenBlack && !BoatWomenRagdollBlackClothes.activeSelf)
         {
             JoyStick.GetComponent<ETCJoystick>().axisY.enable = false;
             JoyStick.GetComponent<ETCJoystick>().axisX.enable = false;
@@ -74,7 +74,7 @@ public class Crocodile : MonoBehaviour {
             StartCoroutine(waitforJoyStickenable());
             BoatWomenRagdollBlackClothes.SetActive(true);
         }
-        if (zebra.CaughtZebra)
+        if (zebra.CaughtZebra && !ZebraRagdoll.activeSelf)
         {
             JoyStick.GetComponent<ETCJoystick>().axisY.enable = false;
             JoyStick.GetComponent<ETCJoystick>().axisX.enable = false;
@@ -83,7 +83,7 @@ public class Crocodile : MonoBehaviour {
             StartCoroutine(waitforJoyStickenable());
             ZebraRagdoll.SetActive(true);
         }
-        if (Sheep.CaughtSheep)
+        if (Sheep.CaughtSheep && !SheepRagdoll.activeSelf)
         {
             JoyStick.GetComponent<ETCJoystick>().axisY.enable = false;
             JoyStick.GetComponent<ETCJoystick>().axisX.enable = false;

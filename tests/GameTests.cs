@@ -143,7 +143,11 @@ public class GameTests {
 	public void WaterFlagFollowsTheCrocodileInAndOut () {
 		Play ("BrownLevel1", "touch Water");
 		Assert.True (CrocoDetect.Enterwater);
+		Engine.Frame (() => Engine.Leave (Program.Named ("Boat"), Program.Named ("Water")));
+		Assert.True (CrocoDetect.Enterwater);
 		Play ("leave Water");
+		Assert.False (CrocoDetect.Enterwater);
+		Engine.Frame (() => Engine.Touch (Program.Named ("Boat"), Program.Named ("Water")));
 		Assert.False (CrocoDetect.Enterwater);
 	}
 
@@ -165,6 +169,8 @@ public class GameTests {
 		Assert.False (AxisY.enable);
 		Play ("wait 0.2");
 		Assert.True (AxisY.enable && Get<ETCJoystick> ("JoyStick").axisX.enable);
+		Play ("touch Sheep", "wait 0.5");
+		Assert.True (Playing ("Attack") && Shown ("SheepRagdoll") && !AxisY.enable);
 	}
 
 	[Fact]
