@@ -8,7 +8,7 @@ public class CameraRotateArroundCrocodile : MonoBehaviour {
 	void Start ()
     {
         // The target position is read once, so later target movement is not followed.
-        point = target.transform.position;
+        point = target.position;
 
         transform.LookAt(point);
 	}

@@ -4,8 +4,6 @@ using UnityEngine;
 // with Root Motion. This object will drive the character's motion.
 [RequireComponent(typeof(Animator))]
 public class RootMotionScript : MonoBehaviour {
-    public RootMotionScript() {
-    }
     /// <summary>
     /// Because this method is defined, the Animator's own root motion is not applied, and only z is
     /// moved here.
