@@ -15,6 +15,6 @@ public class CameraRotateArroundCrocodile : MonoBehaviour {
 	void Update ()
     {
         // 20 × 2.5 gives 50 degrees per second, one full turn in 7.2 seconds.
-        transform.RotateAround(point, new Vector3(0.0f, 1.0f, 0.0f), 20.0f * Time.deltaTime * speedMod);
+        transform.RotateAround(point, Vector3.up, 20.0f * Time.deltaTime * speedMod);
     }
 }

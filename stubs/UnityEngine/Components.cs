@@ -13,6 +13,8 @@ namespace UnityEngine {
 			this.z = z;
 		}
 
+		public static Vector3 up { get { return new Vector3 (0, 1, 0); } }
+
 		public static implicit operator System.Numerics.Vector3 (Vector3 v) {
 			return new System.Numerics.Vector3 (v.x, v.y, v.z);
 		}
