@@ -22,9 +22,9 @@ public class BoatControl : MonoBehaviour {
 	void Update () {
 	
 	}
-	void OnCollisionEnter(Collision mycollider)
+	void OnCollisionEnter(Collision other)
 	{
-		if (mycollider.gameObject.tag == "Player") {
+		if (other.gameObject.tag == "Player") {
 
 			// Destroy takes effect at frame end, so the lines below still run.
 			Destroy(this.gameObject);

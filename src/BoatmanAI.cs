@@ -18,9 +18,9 @@ public class BoatmanAI : MonoBehaviour
 	
 	}
 
-    private void OnTriggerEnter(Collider mycollider)
+    private void OnTriggerEnter(Collider other)
     {
-        if (mycollider.gameObject.tag=="Player")
+        if (other.gameObject.tag=="Player")
         {
             
             Destroy(this.gameObject);

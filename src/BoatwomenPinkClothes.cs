@@ -14,9 +14,9 @@ public class BoatwomenPinkClothes : MonoBehaviour {
 	void Update () {
 	
 	}
-    private void OnTriggerEnter(Collider mycollider)
+    private void OnTriggerEnter(Collider other)
     {
-        if (mycollider.gameObject.tag=="Player")
+        if (other.gameObject.tag=="Player")
         {
             Destroy(this.gameObject);
             // Crocodile shows BoatWomenRagdollPinkClothes while this flag is set.

@@ -15,17 +15,17 @@ public class CrocoDetect : MonoBehaviour {
 	void Update () {
 	
 	}
-    void OnTriggerEnter(Collider mycollider)
+    void OnTriggerEnter(Collider other)
     {
-        if (this.gameObject.tag=="water" && mycollider.gameObject.tag=="Player")
+        if (this.gameObject.tag=="water" && other.gameObject.tag=="Player")
         {
             Enterwater=true;
             Debug.Log("enter water");
         }
     }
-    void OnTriggerExit(Collider mycollider)
+    void OnTriggerExit(Collider other)
     {
-        if (this.gameObject.tag=="water" && mycollider.gameObject.tag=="Player")
+        if (this.gameObject.tag=="water" && other.gameObject.tag=="Player")
         {
             Enterwater=false;
         }

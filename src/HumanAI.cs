@@ -33,9 +33,9 @@ public class HumanAI : MonoBehaviour {
 		}
 	
    
-     void OnTriggerEnter(Collider mycollider)
+     void OnTriggerEnter(Collider other)
     {
-		if(this.gameObject.tag == "Enemy" && mycollider.gameObject.tag == "Player")
+		if(this.gameObject.tag == "Enemy" && other.gameObject.tag == "Player")
 		{
 			// Destroy takes effect at end of frame, so the following lines still run.
 			Destroy(this.gameObject);

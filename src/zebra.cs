@@ -10,9 +10,9 @@ public class zebra : MonoBehaviour {
         CaughtZebra=false;
 	}
 
-    private void OnTriggerEnter(Collider mycollider)
+    private void OnTriggerEnter(Collider other)
     {
-        if (mycollider.gameObject.tag=="Player")
+        if (other.gameObject.tag=="Player")
         {
             Destroy(this.gameObject);
             // Crocodile shows ZebraRagdoll while this flag is set.
